@@ -1,0 +1,11 @@
+namespace TaltaVex.Device.Entities
+{
+    /// <summary>
+    /// What a banner links to: one product or a category.
+    /// </summary>
+    public enum BannerType
+    {
+		Product,
+		Category
+	}
+}
