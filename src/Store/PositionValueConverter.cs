@@ -7,11 +7,11 @@ namespace TaltaVex.Device.Entities.Store
     public class PositionValueConverter : JsonConverter
     {
         /// <summary>
-        /// Nothing is written, so serialising a Position with this converter produces no valid
-        /// coordinate value.
+        /// Writes the coordinate as a JSON number.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
+            writer.WriteValue(value);
         }
 
         /// <summary>
