@@ -14,7 +14,7 @@ namespace TaltaVex.Device.Entities.Tests
     public class JobTests
     {
         // Reads a property that only JSON fills ({ set; private get; }), as the app's bindings do.
-        internal static object Get(object item, string name) => item.GetType().GetProperty(name).GetValue(item);
+        private static object Get(object item, string name) => item.GetType().GetProperty(name).GetValue(item);
 
         [Fact]
         public void ProductDetailsReadInWholeAndWriteBack()
