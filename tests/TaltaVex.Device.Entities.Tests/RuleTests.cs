@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TaltaVex.Device.Entities.Tests
 {
-    // The rules the jobs rest on.
+    // The coordinate conversion and the review visibility rules that the messages rest on.
     public class RuleTests
     {
         [Fact]

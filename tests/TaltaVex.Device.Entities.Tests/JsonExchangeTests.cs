@@ -10,8 +10,8 @@ using Xunit;
 
 namespace TaltaVex.Device.Entities.Tests
 {
-    // One test a job of ../shared/JOBS.md, through JsonConvert as a caller uses the library.
-    public class JobTests
+    // Each message the app and its backend exchange, read or written through JsonConvert as a caller does.
+    public class JsonExchangeTests
     {
         // Reads a property that only JSON fills ({ set; private get; }), as the app's bindings do.
         private static object Get(object item, string name) => item.GetType().GetProperty(name).GetValue(item);
